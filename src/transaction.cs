@@ -1,4 +1,5 @@
 using Google.Protobuf;
+using Google.Protobuf.Collections;
 using System;
 
 namespace Waves {
@@ -703,5 +704,497 @@ namespace Waves {
 			}
 		}
 
+	}
+
+	public sealed class SignedTransaction : DescriptorMessage<SignedTransaction> {
+		public static MessageParser<SignedTransaction> Parser { get; } = new(() => new SignedTransaction());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[0]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public RepeatedField<ByteString> Proofs { get; } = new();
+
+		public enum TransactionOneofCase {
+			None = 0,
+			WavesTransaction = 1,
+			EthereumTransaction = 3,
+		}
+
+		public TransactionOneofCase TransactionCase {
+			get { return (TransactionOneofCase) OneofCase; }
+		}
+
+		public void ClearTransaction() {
+			SetOneof(0, null);
+		}
+
+		public TransactionProto WavesTransaction {
+			get { return GetOneof(1, (TransactionProto) null); }
+			set { SetOneof(1, value); }
+		}
+
+		public ByteString EthereumTransaction {
+			get { return GetOneof(3, ByteString.Empty); }
+			set { SetOneof(3, ProtoPreconditions.CheckNotNull(value, "value")); }
+		}
+	}
+
+	public sealed class TransactionProto : DescriptorMessage<TransactionProto> {
+		public static MessageParser<TransactionProto> Parser { get; } = new(() => new TransactionProto());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[1]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public int ChainId { get; set; }
+
+		public ByteString SenderPublicKey { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public AmountProto Fee { get; set; }
+
+		public long Timestamp { get; set; }
+
+		public int Version { get; set; }
+
+		public enum DataOneofCase {
+			None = 0,
+			Genesis = 101,
+			Payment = 102,
+			Issue = 103,
+			Transfer = 104,
+			Reissue = 105,
+			Burn = 106,
+			Exchange = 107,
+			Lease = 108,
+			LeaseCancel = 109,
+			CreateAlias = 110,
+			MassTransfer = 111,
+			DataTransaction = 112,
+			SetScript = 113,
+			SponsorFee = 114,
+			SetAssetScript = 115,
+			InvokeScript = 116,
+			UpdateAssetInfo = 117,
+			InvokeExpression = 119,
+		}
+
+		public DataOneofCase DataCase {
+			get { return (DataOneofCase) OneofCase; }
+		}
+
+		public void ClearData() {
+			SetOneof(0, null);
+		}
+
+		public GenesisTransactionData Genesis {
+			get { return GetOneof(101, (GenesisTransactionData) null); }
+			set { SetOneof(101, value); }
+		}
+
+		public PaymentTransactionData Payment {
+			get { return GetOneof(102, (PaymentTransactionData) null); }
+			set { SetOneof(102, value); }
+		}
+
+		public IssueTransactionData Issue {
+			get { return GetOneof(103, (IssueTransactionData) null); }
+			set { SetOneof(103, value); }
+		}
+
+		public TransferTransactionData Transfer {
+			get { return GetOneof(104, (TransferTransactionData) null); }
+			set { SetOneof(104, value); }
+		}
+
+		public ReissueTransactionData Reissue {
+			get { return GetOneof(105, (ReissueTransactionData) null); }
+			set { SetOneof(105, value); }
+		}
+
+		public BurnTransactionData Burn {
+			get { return GetOneof(106, (BurnTransactionData) null); }
+			set { SetOneof(106, value); }
+		}
+
+		public ExchangeTransactionData Exchange {
+			get { return GetOneof(107, (ExchangeTransactionData) null); }
+			set { SetOneof(107, value); }
+		}
+
+		public LeaseTransactionData Lease {
+			get { return GetOneof(108, (LeaseTransactionData) null); }
+			set { SetOneof(108, value); }
+		}
+
+		public LeaseCancelTransactionData LeaseCancel {
+			get { return GetOneof(109, (LeaseCancelTransactionData) null); }
+			set { SetOneof(109, value); }
+		}
+
+		public CreateAliasTransactionData CreateAlias {
+			get { return GetOneof(110, (CreateAliasTransactionData) null); }
+			set { SetOneof(110, value); }
+		}
+
+		public MassTransferTransactionData MassTransfer {
+			get { return GetOneof(111, (MassTransferTransactionData) null); }
+			set { SetOneof(111, value); }
+		}
+
+		public DataTransactionData DataTransaction {
+			get { return GetOneof(112, (DataTransactionData) null); }
+			set { SetOneof(112, value); }
+		}
+
+		public SetScriptTransactionData SetScript {
+			get { return GetOneof(113, (SetScriptTransactionData) null); }
+			set { SetOneof(113, value); }
+		}
+
+		public SponsorFeeTransactionData SponsorFee {
+			get { return GetOneof(114, (SponsorFeeTransactionData) null); }
+			set { SetOneof(114, value); }
+		}
+
+		public SetAssetScriptTransactionData SetAssetScript {
+			get { return GetOneof(115, (SetAssetScriptTransactionData) null); }
+			set { SetOneof(115, value); }
+		}
+
+		public InvokeScriptTransactionData InvokeScript {
+			get { return GetOneof(116, (InvokeScriptTransactionData) null); }
+			set { SetOneof(116, value); }
+		}
+
+		public UpdateAssetInfoTransactionData UpdateAssetInfo {
+			get { return GetOneof(117, (UpdateAssetInfoTransactionData) null); }
+			set { SetOneof(117, value); }
+		}
+
+		public InvokeExpressionTransactionData InvokeExpression {
+			get { return GetOneof(119, (InvokeExpressionTransactionData) null); }
+			set { SetOneof(119, value); }
+		}
+	}
+
+	public sealed class GenesisTransactionData : DescriptorMessage<GenesisTransactionData> {
+		public static MessageParser<GenesisTransactionData> Parser { get; } = new(() => new GenesisTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[2]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString RecipientAddress { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public long Amount { get; set; }
+	}
+
+	public sealed class PaymentTransactionData : DescriptorMessage<PaymentTransactionData> {
+		public static MessageParser<PaymentTransactionData> Parser { get; } = new(() => new PaymentTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[3]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString RecipientAddress { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public long Amount { get; set; }
+	}
+
+	public sealed class TransferTransactionData : DescriptorMessage<TransferTransactionData> {
+		public static MessageParser<TransferTransactionData> Parser { get; } = new(() => new TransferTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[4]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public Recipient Recipient { get; set; }
+
+		public AmountProto Amount { get; set; }
+
+		public ByteString Attachment { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+	}
+
+	public sealed class CreateAliasTransactionData : DescriptorMessage<CreateAliasTransactionData> {
+		public static MessageParser<CreateAliasTransactionData> Parser { get; } = new(() => new CreateAliasTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[5]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public string Alias { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = "";
+	}
+
+	public sealed class DataTransactionData : DescriptorMessage<DataTransactionData> {
+		public static MessageParser<DataTransactionData> Parser { get; } = new(() => new DataTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[6]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public RepeatedField<Types.DataEntry> Data { get; } = new();
+
+		public static partial class Types {
+			public sealed class DataEntry : DescriptorMessage<DataEntry> {
+				public static MessageParser<DataEntry> Parser { get; } = new(() => new DataEntry());
+
+				public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+					get { return DataTransactionData.Descriptor.NestedTypes[0]; }
+				}
+
+				protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+					get { return Descriptor; }
+				}
+
+				public string Key { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = "";
+
+				public enum ValueOneofCase {
+					None = 0,
+					IntValue = 10,
+					BoolValue = 11,
+					BinaryValue = 12,
+					StringValue = 13,
+				}
+
+				public ValueOneofCase ValueCase {
+					get { return (ValueOneofCase) OneofCase; }
+				}
+
+				public void ClearValue() {
+					SetOneof(0, null);
+				}
+
+				public long IntValue {
+					get { return GetOneof(10, 0L); }
+					set { SetOneof(10, value); }
+				}
+
+				public bool BoolValue {
+					get { return GetOneof(11, false); }
+					set { SetOneof(11, value); }
+				}
+
+				public ByteString BinaryValue {
+					get { return GetOneof(12, ByteString.Empty); }
+					set { SetOneof(12, ProtoPreconditions.CheckNotNull(value, "value")); }
+				}
+
+				public string StringValue {
+					get { return GetOneof(13, ""); }
+					set { SetOneof(13, ProtoPreconditions.CheckNotNull(value, "value")); }
+				}
+			}
+		}
+	}
+
+	public sealed class MassTransferTransactionData : DescriptorMessage<MassTransferTransactionData> {
+		public static MessageParser<MassTransferTransactionData> Parser { get; } = new(() => new MassTransferTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[7]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString AssetId { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public RepeatedField<Types.TransferProto> Transfers { get; } = new();
+
+		public ByteString Attachment { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public static partial class Types {
+			public sealed class TransferProto : DescriptorMessage<TransferProto> {
+				public static MessageParser<TransferProto> Parser { get; } = new(() => new TransferProto());
+
+				public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+					get { return MassTransferTransactionData.Descriptor.NestedTypes[0]; }
+				}
+
+				protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+					get { return Descriptor; }
+				}
+
+				public Recipient Recipient { get; set; }
+
+				public long Amount { get; set; }
+			}
+		}
+	}
+
+	public sealed class LeaseTransactionData : DescriptorMessage<LeaseTransactionData> {
+		public static MessageParser<LeaseTransactionData> Parser { get; } = new(() => new LeaseTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[8]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public Recipient Recipient { get; set; }
+
+		public long Amount { get; set; }
+	}
+
+	public sealed class LeaseCancelTransactionData : DescriptorMessage<LeaseCancelTransactionData> {
+		public static MessageParser<LeaseCancelTransactionData> Parser { get; } = new(() => new LeaseCancelTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[9]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString LeaseId { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+	}
+
+	public sealed class SetAssetScriptTransactionData : DescriptorMessage<SetAssetScriptTransactionData> {
+		public static MessageParser<SetAssetScriptTransactionData> Parser { get; } = new(() => new SetAssetScriptTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[13]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString AssetId { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public ByteString Script { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+	}
+
+	public sealed class SetScriptTransactionData : DescriptorMessage<SetScriptTransactionData> {
+		public static MessageParser<SetScriptTransactionData> Parser { get; } = new(() => new SetScriptTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[14]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString Script { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+	}
+
+	public sealed class ExchangeTransactionData : DescriptorMessage<ExchangeTransactionData> {
+		public static MessageParser<ExchangeTransactionData> Parser { get; } = new(() => new ExchangeTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[15]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public long Amount { get; set; }
+
+		public long Price { get; set; }
+
+		public long BuyMatcherFee { get; set; }
+
+		public long SellMatcherFee { get; set; }
+
+		public RepeatedField<Order> Orders { get; } = new();
+	}
+
+	public sealed class SponsorFeeTransactionData : DescriptorMessage<SponsorFeeTransactionData> {
+		public static MessageParser<SponsorFeeTransactionData> Parser { get; } = new(() => new SponsorFeeTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[16]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public AmountProto MinFee { get; set; }
+	}
+
+	public sealed class InvokeScriptTransactionData : DescriptorMessage<InvokeScriptTransactionData> {
+		public static MessageParser<InvokeScriptTransactionData> Parser { get; } = new(() => new InvokeScriptTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[17]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public Recipient DApp { get; set; }
+
+		public ByteString FunctionCall { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public RepeatedField<AmountProto> Payments { get; } = new();
+	}
+
+	public sealed class UpdateAssetInfoTransactionData : DescriptorMessage<UpdateAssetInfoTransactionData> {
+		public static MessageParser<UpdateAssetInfoTransactionData> Parser { get; } = new(() => new UpdateAssetInfoTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[18]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString AssetId { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
+
+		public string Name { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = "";
+
+		public string Description { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = "";
+	}
+
+	public sealed class InvokeExpressionTransactionData : DescriptorMessage<InvokeExpressionTransactionData> {
+		public static MessageParser<InvokeExpressionTransactionData> Parser { get; } = new(() => new InvokeExpressionTransactionData());
+
+		public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+			get { return TransactionReflection.Descriptor.MessageTypes[19]; }
+		}
+
+		protected override global::Google.Protobuf.Reflection.MessageDescriptor Schema {
+			get { return Descriptor; }
+		}
+
+		public ByteString Expression { get; set { field = ProtoPreconditions.CheckNotNull(value, "value"); } } = ByteString.Empty;
 	}
 }
