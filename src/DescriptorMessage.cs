@@ -51,12 +51,11 @@ namespace Waves {
 		private IEnumerable<Tuple<FieldDescriptor, object>> Present() {
 			foreach (var field in Schema.Fields.InFieldNumberOrder()) {
 				var value = field.Accessor.GetValue(this);
-				var oneof = field.RealContainingOneof;
 				if (field.IsRepeated) {
 					foreach (var item in (IList) value) {
 						yield return Tuple.Create(field, item);
 					}
-				} else if (oneof != null ? oneof.Accessor.GetCaseFieldDescriptor(this) == field : !Defaults.Contains(value)) {
+				} else if (field.RealContainingOneof != null ? oneofCase_ == field.FieldNumber : !Defaults.Contains(value)) {
 					yield return Tuple.Create(field, value);
 				}
 			}
