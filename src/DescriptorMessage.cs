@@ -34,13 +34,13 @@ namespace Waves {
 			get { return oneofCase_; }
 		}
 
-		protected TValue GetOneof<TValue>(int number, TValue none) {
-			return oneofCase_ == number ? (TValue) oneof_ : none;
+		protected TValue GetOneof<TValue>(Enum @case, TValue none) {
+			return oneofCase_ == Convert.ToInt32(@case) ? (TValue) oneof_ : none;
 		}
 
-		protected void SetOneof(int number, object value) {
+		protected void SetOneof(Enum @case, object value) {
 			oneof_ = value;
-			oneofCase_ = value == null ? 0 : number;
+			oneofCase_ = value == null ? 0 : Convert.ToInt32(@case);
 		}
 
 		/// <summary>

@@ -48,17 +48,17 @@ namespace Waves {
 		}
 
 		public void ClearRecipient() {
-			SetOneof(0, null);
+			SetOneof(RecipientOneofCase.None, null);
 		}
 
 		public ByteString PublicKeyHash {
-			get { return GetOneof(1, ByteString.Empty); }
-			set { SetOneof(1, ProtoPreconditions.CheckNotNull(value, "value")); }
+			get { return GetOneof(RecipientOneofCase.PublicKeyHash, ByteString.Empty); }
+			set { SetOneof(RecipientOneofCase.PublicKeyHash, ProtoPreconditions.CheckNotNull(value, "value")); }
 		}
 
 		public string Alias {
-			get { return GetOneof(2, ""); }
-			set { SetOneof(2, ProtoPreconditions.CheckNotNull(value, "value")); }
+			get { return GetOneof(RecipientOneofCase.Alias, ""); }
+			set { SetOneof(RecipientOneofCase.Alias, ProtoPreconditions.CheckNotNull(value, "value")); }
 		}
 	}
 }

@@ -730,17 +730,17 @@ namespace Waves {
 		}
 
 		public void ClearTransaction() {
-			SetOneof(0, null);
+			SetOneof(TransactionOneofCase.None, null);
 		}
 
 		public TransactionProto WavesTransaction {
-			get { return GetOneof(1, (TransactionProto) null); }
-			set { SetOneof(1, value); }
+			get { return GetOneof(TransactionOneofCase.WavesTransaction, (TransactionProto) null); }
+			set { SetOneof(TransactionOneofCase.WavesTransaction, value); }
 		}
 
 		public ByteString EthereumTransaction {
-			get { return GetOneof(3, ByteString.Empty); }
-			set { SetOneof(3, ProtoPreconditions.CheckNotNull(value, "value")); }
+			get { return GetOneof(TransactionOneofCase.EthereumTransaction, ByteString.Empty); }
+			set { SetOneof(TransactionOneofCase.EthereumTransaction, ProtoPreconditions.CheckNotNull(value, "value")); }
 		}
 	}
 
@@ -792,97 +792,97 @@ namespace Waves {
 		}
 
 		public void ClearData() {
-			SetOneof(0, null);
+			SetOneof(DataOneofCase.None, null);
 		}
 
 		public GenesisTransactionData Genesis {
-			get { return GetOneof(101, (GenesisTransactionData) null); }
-			set { SetOneof(101, value); }
+			get { return GetOneof(DataOneofCase.Genesis, (GenesisTransactionData) null); }
+			set { SetOneof(DataOneofCase.Genesis, value); }
 		}
 
 		public PaymentTransactionData Payment {
-			get { return GetOneof(102, (PaymentTransactionData) null); }
-			set { SetOneof(102, value); }
+			get { return GetOneof(DataOneofCase.Payment, (PaymentTransactionData) null); }
+			set { SetOneof(DataOneofCase.Payment, value); }
 		}
 
 		public IssueTransactionData Issue {
-			get { return GetOneof(103, (IssueTransactionData) null); }
-			set { SetOneof(103, value); }
+			get { return GetOneof(DataOneofCase.Issue, (IssueTransactionData) null); }
+			set { SetOneof(DataOneofCase.Issue, value); }
 		}
 
 		public TransferTransactionData Transfer {
-			get { return GetOneof(104, (TransferTransactionData) null); }
-			set { SetOneof(104, value); }
+			get { return GetOneof(DataOneofCase.Transfer, (TransferTransactionData) null); }
+			set { SetOneof(DataOneofCase.Transfer, value); }
 		}
 
 		public ReissueTransactionData Reissue {
-			get { return GetOneof(105, (ReissueTransactionData) null); }
-			set { SetOneof(105, value); }
+			get { return GetOneof(DataOneofCase.Reissue, (ReissueTransactionData) null); }
+			set { SetOneof(DataOneofCase.Reissue, value); }
 		}
 
 		public BurnTransactionData Burn {
-			get { return GetOneof(106, (BurnTransactionData) null); }
-			set { SetOneof(106, value); }
+			get { return GetOneof(DataOneofCase.Burn, (BurnTransactionData) null); }
+			set { SetOneof(DataOneofCase.Burn, value); }
 		}
 
 		public ExchangeTransactionData Exchange {
-			get { return GetOneof(107, (ExchangeTransactionData) null); }
-			set { SetOneof(107, value); }
+			get { return GetOneof(DataOneofCase.Exchange, (ExchangeTransactionData) null); }
+			set { SetOneof(DataOneofCase.Exchange, value); }
 		}
 
 		public LeaseTransactionData Lease {
-			get { return GetOneof(108, (LeaseTransactionData) null); }
-			set { SetOneof(108, value); }
+			get { return GetOneof(DataOneofCase.Lease, (LeaseTransactionData) null); }
+			set { SetOneof(DataOneofCase.Lease, value); }
 		}
 
 		public LeaseCancelTransactionData LeaseCancel {
-			get { return GetOneof(109, (LeaseCancelTransactionData) null); }
-			set { SetOneof(109, value); }
+			get { return GetOneof(DataOneofCase.LeaseCancel, (LeaseCancelTransactionData) null); }
+			set { SetOneof(DataOneofCase.LeaseCancel, value); }
 		}
 
 		public CreateAliasTransactionData CreateAlias {
-			get { return GetOneof(110, (CreateAliasTransactionData) null); }
-			set { SetOneof(110, value); }
+			get { return GetOneof(DataOneofCase.CreateAlias, (CreateAliasTransactionData) null); }
+			set { SetOneof(DataOneofCase.CreateAlias, value); }
 		}
 
 		public MassTransferTransactionData MassTransfer {
-			get { return GetOneof(111, (MassTransferTransactionData) null); }
-			set { SetOneof(111, value); }
+			get { return GetOneof(DataOneofCase.MassTransfer, (MassTransferTransactionData) null); }
+			set { SetOneof(DataOneofCase.MassTransfer, value); }
 		}
 
 		public DataTransactionData DataTransaction {
-			get { return GetOneof(112, (DataTransactionData) null); }
-			set { SetOneof(112, value); }
+			get { return GetOneof(DataOneofCase.DataTransaction, (DataTransactionData) null); }
+			set { SetOneof(DataOneofCase.DataTransaction, value); }
 		}
 
 		public SetScriptTransactionData SetScript {
-			get { return GetOneof(113, (SetScriptTransactionData) null); }
-			set { SetOneof(113, value); }
+			get { return GetOneof(DataOneofCase.SetScript, (SetScriptTransactionData) null); }
+			set { SetOneof(DataOneofCase.SetScript, value); }
 		}
 
 		public SponsorFeeTransactionData SponsorFee {
-			get { return GetOneof(114, (SponsorFeeTransactionData) null); }
-			set { SetOneof(114, value); }
+			get { return GetOneof(DataOneofCase.SponsorFee, (SponsorFeeTransactionData) null); }
+			set { SetOneof(DataOneofCase.SponsorFee, value); }
 		}
 
 		public SetAssetScriptTransactionData SetAssetScript {
-			get { return GetOneof(115, (SetAssetScriptTransactionData) null); }
-			set { SetOneof(115, value); }
+			get { return GetOneof(DataOneofCase.SetAssetScript, (SetAssetScriptTransactionData) null); }
+			set { SetOneof(DataOneofCase.SetAssetScript, value); }
 		}
 
 		public InvokeScriptTransactionData InvokeScript {
-			get { return GetOneof(116, (InvokeScriptTransactionData) null); }
-			set { SetOneof(116, value); }
+			get { return GetOneof(DataOneofCase.InvokeScript, (InvokeScriptTransactionData) null); }
+			set { SetOneof(DataOneofCase.InvokeScript, value); }
 		}
 
 		public UpdateAssetInfoTransactionData UpdateAssetInfo {
-			get { return GetOneof(117, (UpdateAssetInfoTransactionData) null); }
-			set { SetOneof(117, value); }
+			get { return GetOneof(DataOneofCase.UpdateAssetInfo, (UpdateAssetInfoTransactionData) null); }
+			set { SetOneof(DataOneofCase.UpdateAssetInfo, value); }
 		}
 
 		public InvokeExpressionTransactionData InvokeExpression {
-			get { return GetOneof(119, (InvokeExpressionTransactionData) null); }
-			set { SetOneof(119, value); }
+			get { return GetOneof(DataOneofCase.InvokeExpression, (InvokeExpressionTransactionData) null); }
+			set { SetOneof(DataOneofCase.InvokeExpression, value); }
 		}
 	}
 
@@ -990,27 +990,27 @@ namespace Waves {
 				}
 
 				public void ClearValue() {
-					SetOneof(0, null);
+					SetOneof(ValueOneofCase.None, null);
 				}
 
 				public long IntValue {
-					get { return GetOneof(10, 0L); }
-					set { SetOneof(10, value); }
+					get { return GetOneof(ValueOneofCase.IntValue, 0L); }
+					set { SetOneof(ValueOneofCase.IntValue, value); }
 				}
 
 				public bool BoolValue {
-					get { return GetOneof(11, false); }
-					set { SetOneof(11, value); }
+					get { return GetOneof(ValueOneofCase.BoolValue, false); }
+					set { SetOneof(ValueOneofCase.BoolValue, value); }
 				}
 
 				public ByteString BinaryValue {
-					get { return GetOneof(12, ByteString.Empty); }
-					set { SetOneof(12, ProtoPreconditions.CheckNotNull(value, "value")); }
+					get { return GetOneof(ValueOneofCase.BinaryValue, ByteString.Empty); }
+					set { SetOneof(ValueOneofCase.BinaryValue, ProtoPreconditions.CheckNotNull(value, "value")); }
 				}
 
 				public string StringValue {
-					get { return GetOneof(13, ""); }
-					set { SetOneof(13, ProtoPreconditions.CheckNotNull(value, "value")); }
+					get { return GetOneof(ValueOneofCase.StringValue, ""); }
+					set { SetOneof(ValueOneofCase.StringValue, ProtoPreconditions.CheckNotNull(value, "value")); }
 				}
 			}
 		}
