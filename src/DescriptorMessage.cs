@@ -24,9 +24,9 @@ namespace Waves {
 		private object oneof_;
 		private int oneofCase_;
 
-		protected abstract global::Google.Protobuf.Reflection.MessageDescriptor Schema { get; }
+		protected abstract MessageDescriptor Schema { get; }
 
-		global::Google.Protobuf.Reflection.MessageDescriptor IMessage.Descriptor {
+		MessageDescriptor IMessage.Descriptor {
 			get { return Schema; }
 		}
 
